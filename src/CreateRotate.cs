@@ -28,7 +28,7 @@ public class CreateRotate : MonoBehaviour
             float angle = angularGap * i + startingOffset;
             Vector2 spawnPos = new Vector2(Mathf.Cos(angle), Mathf.Sin(angle));
 
-            GameObject clone = Instantiate(spr, (trl));
+            GameObject clone = Instantiate(spr, trl);
             // Parenting alone keeps the prefab's local offset, so the world position is reset to
             // the center before the radius offset is added.
             clone.transform.position = trl.position;
